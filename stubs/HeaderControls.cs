@@ -101,6 +101,7 @@ namespace Infoking.BizPeri.Windows.Control
 			}
 		}
 
+		// Each Enable<Name> enables the button of that name.
 		public bool EnableFirst { get { return Buttons["First"].Enabled; } set { Buttons["First"].Enabled = value; } }
 		public bool EnablePrevious { get { return Buttons["Previous"].Enabled; } set { Buttons["Previous"].Enabled = value; } }
 		public bool EnableNext { get { return Buttons["Next"].Enabled; } set { Buttons["Next"].Enabled = value; } }
@@ -123,6 +124,7 @@ namespace Infoking.BizPeri.Windows.Control
 		public bool EnableExport { get { return Buttons["Export"].Enabled; } set { Buttons["Export"].Enabled = value; } }
 		public bool EnableClose { get { return Buttons["Close"].Enabled; } set { Buttons["Close"].Enabled = value; } }
 
+		// Each Visible<Name> shows or hides the button or separator of that name.
 		public bool VisibleFirst { get { return Buttons["First"].Visible; } set { Buttons["First"].Visible = value; } }
 		public bool VisiblePrevious { get { return Buttons["Previous"].Visible; } set { Buttons["Previous"].Visible = value; } }
 		public bool VisibleNext { get { return Buttons["Next"].Visible; } set { Buttons["Next"].Visible = value; } }
