@@ -63,8 +63,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private IKDataGridTextBoxColumn ikDataGridTextBoxColumn14;
 		private Infoking.BizPeri.Windows.Control.IKCountryCombo cbCountry;
 		private Infoking.BizPeri.Windows.Control.IKDateTimeText dttCreateDate;
-		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
-		private Infoking.Common.Windows.Control.IKLabel ikLabel2;
+		private Infoking.Common.Windows.Control.IKLabel lbMender;
+		private Infoking.Common.Windows.Control.IKLabel lbMendDate;
 		private Infoking.BizPeri.Windows.Control.IKDateTimeText dttMendDate;
 		private Infoking.Common.Windows.Control.IKTextBox txtMender;
 		private IKDataGridComboBoxColumn ikDataGridComboBoxColumn1;
@@ -145,8 +145,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.SupplierInfo = new System.Windows.Forms.TabPage();
 			this.dttMendDate = new Infoking.BizPeri.Windows.Control.IKDateTimeText();
 			this.txtMender = new Infoking.Common.Windows.Control.IKTextBox();
-			this.ikLabel1 = new Infoking.Common.Windows.Control.IKLabel();
-			this.ikLabel2 = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbMender = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbMendDate = new Infoking.Common.Windows.Control.IKLabel();
 			this.dttCreateDate = new Infoking.BizPeri.Windows.Control.IKDateTimeText();
 			this.cbCountry = new Infoking.BizPeri.Windows.Control.IKCountryCombo();
 			this.pcFax = new Infoking.BizPeri.Windows.Control.IKPhoneControl();
@@ -332,8 +332,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.SupplierInfo.BackColor = System.Drawing.Color.Lavender;
 			this.SupplierInfo.Controls.Add(this.dttMendDate);
 			this.SupplierInfo.Controls.Add(this.txtMender);
-			this.SupplierInfo.Controls.Add(this.ikLabel1);
-			this.SupplierInfo.Controls.Add(this.ikLabel2);
+			this.SupplierInfo.Controls.Add(this.lbMender);
+			this.SupplierInfo.Controls.Add(this.lbMendDate);
 			this.SupplierInfo.Controls.Add(this.dttCreateDate);
 			this.SupplierInfo.Controls.Add(this.cbCountry);
 			this.SupplierInfo.Controls.Add(this.pcFax);
@@ -376,25 +376,25 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtMender.TabStop = false;
 			this.txtMender.Text = "";
 			// 
-			// ikLabel1
+			// lbMender
 			// 
-			this.ikLabel1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ikLabel1.Location = new System.Drawing.Point(16, 140);
-			this.ikLabel1.Name = "ikLabel1";
-			this.ikLabel1.Size = new System.Drawing.Size(92, 16);
-			this.ikLabel1.TabIndex = 12;
-			this.ikLabel1.Text = "最后修改人：";
-			this.ikLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbMender.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbMender.Location = new System.Drawing.Point(16, 140);
+			this.lbMender.Name = "lbMender";
+			this.lbMender.Size = new System.Drawing.Size(92, 16);
+			this.lbMender.TabIndex = 12;
+			this.lbMender.Text = "最后修改人：";
+			this.lbMender.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// ikLabel2
+			// lbMendDate
 			// 
-			this.ikLabel2.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ikLabel2.Location = new System.Drawing.Point(272, 140);
-			this.ikLabel2.Name = "ikLabel2";
-			this.ikLabel2.Size = new System.Drawing.Size(124, 16);
-			this.ikLabel2.TabIndex = 14;
-			this.ikLabel2.Text = "最后修改日期：";
-			this.ikLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbMendDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbMendDate.Location = new System.Drawing.Point(272, 140);
+			this.lbMendDate.Name = "lbMendDate";
+			this.lbMendDate.Size = new System.Drawing.Size(124, 16);
+			this.lbMendDate.TabIndex = 14;
+			this.lbMendDate.Text = "最后修改日期：";
+			this.lbMendDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// dttCreateDate
 			// 
