@@ -15,7 +15,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 	public class FrmSupplier : System.Windows.Forms.Form
 	{
 		private IKPanel pnRight;
-		private IKPanel ikPanel1;
+		private IKPanel pnDisplay;
 		private IKPanel pnBottom;
 		private IKPanel pnDetail;
 		private IKSplitter ikSplitter1;
@@ -136,7 +136,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikDataGridTableStyle3 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
 			this.ikDataGridTextBoxColumn2 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
 			this.ikDataGridTextBoxColumn3 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
-			this.ikPanel1 = new Infoking.Common.Windows.Control.IKPanel();
+			this.pnDisplay = new Infoking.Common.Windows.Control.IKPanel();
 			this.ckDisplay = new Infoking.Common.Windows.Control.IKCheckBox();
 			this.pnBottom = new Infoking.Common.Windows.Control.IKPanel();
 			this.pnDetail = new Infoking.Common.Windows.Control.IKPanel();
@@ -193,7 +193,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikSplitter1 = new Infoking.Common.Windows.Control.IKSplitter();
 			this.pnRight.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dgSupplier)).BeginInit();
-			this.ikPanel1.SuspendLayout();
+			this.pnDisplay.SuspendLayout();
 			this.pnBottom.SuspendLayout();
 			this.pnDetail.SuspendLayout();
 			this.pnDtmDetail.SuspendLayout();
@@ -209,7 +209,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// pnRight
 			// 
 			this.pnRight.Controls.Add(this.dgSupplier);
-			this.pnRight.Controls.Add(this.ikPanel1);
+			this.pnRight.Controls.Add(this.pnDisplay);
 			this.pnRight.Dock = System.Windows.Forms.DockStyle.Right;
 			this.pnRight.Location = new System.Drawing.Point(364, 0);
 			this.pnRight.Name = "pnRight";
@@ -263,14 +263,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikDataGridTextBoxColumn3.MappingName = "";
 			this.ikDataGridTextBoxColumn3.Width = 90;
 			// 
-			// ikPanel1
+			// pnDisplay
 			// 
-			this.ikPanel1.Controls.Add(this.ckDisplay);
-			this.ikPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.ikPanel1.Location = new System.Drawing.Point(0, 425);
-			this.ikPanel1.Name = "ikPanel1";
-			this.ikPanel1.Size = new System.Drawing.Size(228, 28);
-			this.ikPanel1.TabIndex = 0;
+			this.pnDisplay.Controls.Add(this.ckDisplay);
+			this.pnDisplay.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.pnDisplay.Location = new System.Drawing.Point(0, 425);
+			this.pnDisplay.Name = "pnDisplay";
+			this.pnDisplay.Size = new System.Drawing.Size(228, 28);
+			this.pnDisplay.TabIndex = 0;
 			// 
 			// ckDisplay
 			// 
@@ -927,7 +927,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 			this.pnRight.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.dgSupplier)).EndInit();
-			this.ikPanel1.ResumeLayout(false);
+			this.pnDisplay.ResumeLayout(false);
 			this.pnBottom.ResumeLayout(false);
 			this.pnDetail.ResumeLayout(false);
 			this.pnDtmDetail.ResumeLayout(false);
